@@ -1,0 +1,6 @@
+namespace Obsalin;
+
+public class IndonetworkUser
+{
+    public IndonetworkUserData Data { get; set; }
+}
