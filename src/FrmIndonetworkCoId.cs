@@ -1,12 +1,6 @@
 using Newtonsoft.Json;
-using Obsalin.Entities;
 using Obsalin.Shared;
-using Obsalin.Shared.CommonEnums;
-using Obsalin.Shared.CommonEnums.NhaDat24h;
-using Obsalin.Shared.Repository;
 using Obsalin.SubForm;
-using Serenity.Services;
-using SunnyUI;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 

@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+namespace Obsalin.SubForm;
+
+public class FrmWithCallBack : Form
+{
+}
